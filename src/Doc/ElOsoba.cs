@@ -1,0 +1,713 @@
+using System;
+using System.Media;
+
+using Word = Microsoft.Office.Interop.Word;
+
+using AKT3.Classes;
+using AKT3.Classes.Configuration;
+using AKT3.Classes.TextTools;
+
+namespace AKT3.EdytorWord.Doc
+{
+    /// <summary>
+    /// A person marked in the deed by three bookmarks that share one number: first name, surname
+    /// and description. Nr ties the three together and must stay unique within ElOsoby.
+    /// </summary>
+    public class ElOsoba : Element
+    {
+        #region Addys
+        /// <summary>
+        /// Bookmark name prefixes. A full name is the prefix followed by Nr, so "NME3", "SRN3" and
+        /// "TXT3" belong to person 3. IsSameType and GetPartType match on these prefixes.
+        /// </summary>
+        const String imieSName = "NME";
+        const String nazwiskoSName = "SRN";
+        const String textSName = "TXT";
+
+        public int Nr;
+        public Word.Range ImieRange;
+        public Word.Range NazwiskoRange;
+        public Word.Range TextRange;
+
+        /// <summary>
+        /// These placeholder texts are what Wstaw types into the document when the person is
+        /// inserted at a collapsed cursor.
+        /// </summary>
+        public String Imie = "Imie";
+        public String Nazwisko = "Nazwisko";
+        public String Opis = "Opis";
+        #endregion
+        #region Konstruktor
+        public ElOsoba()
+        {
+            Type = TypElementu.Osoba;
+            ImieRange = null;
+            NazwiskoRange = null;
+            TextRange = null;
+        }
+        #endregion   
+
+
+        /// <summary>
+        /// A non-empty range is parsed into name, surname and description. An empty range inserts
+        /// placeholder text instead. A question sound means nothing was marked, and an exclamation
+        /// sound means the person was marked.
+        /// </summary>
+        public void Create(Word.Range range)
+        {
+            //oznacz
+            if (range.Start != range.End)
+            {
+                string text = range.Text;
+
+                TATokens tokenytekstu = new TATokens();
+                TATokens tokenynazwy = new TATokens();
+
+                tokenytekstu.Text = text;
+                tokenytekstu.Tokenize();
+
+                int st_i = 0;
+                string imie = "";
+                string nazwisko = "";
+                string tytul = "";
+                string opis = "";
+
+                int nstart=-1, nend=-1;
+                int istart=-1, iend=-1;
+
+                int oststart = -1;
+                int ostend = -1;
+
+                for (int i = 0; i < tokenytekstu.Count; i++)
+                {
+                    // Only the first seven tokens longer than two characters are examined, so the
+                    // name must appear near the start of the selection.
+                    if (st_i > 6)
+                    {
+                        break;
+                    }
+                    // Once two significant tokens have been seen, a comma or a kinship word ends
+                    // the name part. If no apostrophe-form token was found, the last collected
+                    // token is taken as the second name part and the ones before it as the first.
+                    if (st_i > 1)
+                    {
+                        if ((tokenytekstu[i].Text == ",") || (tokenytekstu[i].Text == "syn") || (tokenytekstu[i].Text == "córka") || (tokenytekstu[i].Text == "z domu"))
+                        {
+                            // With at most one collected token there is nothing to split, so the
+                            // scan simply stops.
+                            if ((istart >= 0) || (tokenynazwy.Count <= 1))
+                            {
+                                break;
+                            }
+                            nend = tokenynazwy[tokenynazwy.Count - 2].End;
+                            istart = tokenynazwy[tokenynazwy.Count - 1].Start;
+                            iend = tokenynazwy[tokenynazwy.Count - 1].End;
+                            break;
+                        }
+                    }
+
+                    // Tokens of two characters or fewer are skipped and do not count toward the
+                    // seven-token limit.
+                    if (tokenytekstu[i].Text.Length > 2)
+                    {
+
+                        if (tokenytekstu[i].Rodzaj == TERodzajEnum.ZapisA)
+                        {
+                            // The courtesy titles are dropped, so "Pan Jan Kowalski" starts the
+                            // first span at "Jan".
+                            if ((tokenytekstu[i].Text != "Pan") && (tokenytekstu[i].Text != "Pani"))
+                            {
+                                if (nstart < 0) nstart = tokenytekstu[i].Start;
+                                nend = tokenytekstu[i].End;
+
+                                tokenynazwy.Add(tokenytekstu[i]);
+                            }
+                        }
+                        else
+                            if (tokenytekstu[i].Rodzaj == TERodzajEnum.ZapisApos)
+                        {
+                            if (istart < 0) istart = tokenytekstu[i].Start;
+                            iend = tokenytekstu[i].End;
+                        }
+                        else
+                        {
+                            // A token of another kind that comes after an apostrophe-form token
+                            // ends the name part.
+                            if (istart > -1) break;
+                        }
+                        st_i++;
+                    }
+                }
+                // These offsets are relative to the start of the selected text and are added to
+                // range.Start further down.
+                if ((nstart > -1) && (nend > -1)) imie = tokenytekstu.Text.Substring(nstart, nend - nstart);
+                if ((istart > -1) && (iend > -1)) nazwisko = tokenytekstu.Text.Substring(istart, iend - istart);
+                // tytul is always empty here, so this test fails exactly when imie is empty. No
+                // first-name span means the selection is rejected and nothing is marked.
+                if (imie.Length + nazwisko.Length <= nazwisko.Length && tytul.Length == 0)
+                {
+                    Imie = "";
+                    SystemSounds.Question.Play();
+                    return;
+                }
+
+                // The description starts right after whichever name span ends later.
+                if (nend > iend)
+                {
+                    oststart = nend;
+                }
+                else
+                {
+                    oststart = iend;
+                }
+
+                // Trailing CR, LF, space and tab tokens are skipped, so the description ends on
+                // the last visible token.
+                int t = tokenytekstu.Count - 1;
+                while ((tokenytekstu[t].Text.Length < 2) && ((tokenytekstu[t].Text == "\r") || (tokenytekstu[t].Text == "\n") || (tokenytekstu[t].Text == " ") || (tokenytekstu[t].Text == "\t"))) t--;
+
+                ostend = tokenytekstu[t].End;
+
+                opis = tokenytekstu.Text.Substring(oststart, ostend - oststart);
+
+                Imie = imie;
+                Nazwisko = nazwisko;
+                // Each part gets its own Duplicate. Moving Start and End on the original range
+                // would move the caller's range as well.
+                NazwiskoRange = range.Duplicate;
+                NazwiskoRange.Start = range.Start + istart;
+                NazwiskoRange.End = range.Start + iend;
+
+                ImieRange = range.Duplicate;
+                ImieRange.Start = range.Start + nstart;
+                ImieRange.End = range.Start + nend;
+
+                TextRange = range.Duplicate;
+                TextRange.Start = range.Start + oststart;
+                TextRange.End = range.Start + ostend;
+
+                Opis = opis;
+
+                SystemSounds.Exclamation.Play();
+                return;
+            }
+            //wstaw
+            Wstaw(range);
+            SystemSounds.Exclamation.Play();
+            return;
+
+        }
+
+        /// <summary>
+        /// Resets the fields only. The bookmarks in the document stay; Usun removes those.
+        /// </summary>
+        public override void Clear()
+        {
+            Imie = "";
+            Nazwisko = "";
+            Opis = "";
+            ImieRange = null;
+            NazwiskoRange = null;
+            TextRange = null;
+            Nr = 0;
+        }
+
+        /// <summary>
+        /// Nr must be final before this is called, because it builds the bookmark names. Each range
+        /// must already be set.
+        /// </summary>
+        public override void Zapisz()
+        {
+            string nr = Nr.ToString();
+            this.addBookmark(imieSName + nr, ImieRange);
+            this.addBookmark(nazwiskoSName + nr, NazwiskoRange);
+            this.addBookmark(textSName + nr, TextRange);
+        }
+
+        /// <summary>
+        /// Deletes bookmarks by name only, so it must run while Nr still has the value used in
+        /// Zapisz.
+        /// </summary>
+        public override void Usun()
+        {
+            string nr = Nr.ToString();
+            this.delBookmark(imieSName + nr);
+            this.delBookmark(nazwiskoSName + nr);
+            this.delBookmark(textSName + nr);
+        }
+        #region funkcje
+
+        /// <summary>
+        /// Types the placeholder name, surname and description at the selection and records their
+        /// ranges. It works on the application Selection, so range1 is expected to be the current
+        /// selection.
+        /// </summary>
+        internal void Wstaw(Word.Range range1)
+        {
+            Word.Document doc = Element.dokument;
+
+            // With ReplaceSelection on, text typed over a non-collapsed selection replaces it
+            // instead of being inserted before it.
+            doc.Application.Options.ReplaceSelection = true;
+
+            Word.Range range2;
+
+            Object WdCollapseEnd = Microsoft.Office.Interop.Word.WdCollapseDirection.wdCollapseEnd;
+
+            string zaz;
+            Object missing = System.Type.Missing;
+
+            if (range1.Start != range1.End)
+            {
+                // Any selected text is deleted before the parts are typed.
+                doc.Application.Selection.Delete(ref missing, ref missing);
+            }
+
+            // The configuration decides whether the surname comes before the first name.
+            if (EdytorConfiguration.Edytor.SurnameBf == true)
+            {
+                zaz = Nazwisko;
+                if (EdytorConfiguration.Edytor.SpacjeWZakladkach == true)
+                {
+                    // The optional padding spaces end up inside the bookmarked range. Readers of a
+                    // bookmark therefore Trim its text.
+                    zaz = " " + zaz + " ";
+                }
+                doc.Application.Selection.InsertAfter(zaz);
+
+                // The surname range is copied from range1 rather than from Selection. It relies on
+                // range1 having grown with the InsertAfter at its position.
+                NazwiskoRange = range1.Duplicate;
+
+                // Collapsing first keeps the separator space outside the surname range.
+                doc.Application.Selection.Collapse(ref WdCollapseEnd);
+                doc.Application.Selection.TypeText(" ");
+                zaz = Imie;
+                if (EdytorConfiguration.Edytor.SpacjeWZakladkach == true)
+                {
+                    zaz = " " + zaz + " ";
+                }
+                doc.Application.Selection.InsertAfter(zaz);
+                range2 = doc.Application.Selection.Range;
+                ImieRange = range2.Duplicate;
+
+            }
+            else
+            {
+                zaz = Imie;
+                if (EdytorConfiguration.Edytor.SpacjeWZakladkach == true)
+                {
+                    zaz = " " + zaz + " ";
+                }
+                doc.Application.Selection.InsertAfter(zaz);
+
+                range2 = doc.Application.Selection.Range;
+                ImieRange = range2.Duplicate;
+
+                doc.Application.Selection.Collapse(ref WdCollapseEnd);
+                doc.Application.Selection.TypeText(" ");
+                zaz = Nazwisko;
+                if (EdytorConfiguration.Edytor.SpacjeWZakladkach == true)
+                {
+                    zaz = " " + zaz + " ";
+                }
+                doc.Application.Selection.InsertAfter(zaz);
+                NazwiskoRange = doc.Application.Selection.Range.Duplicate;
+            }
+
+            Object alignType = Microsoft.Office.Interop.Word.WdTabAlignment.wdAlignTabCenter;
+            Object leadType = Microsoft.Office.Interop.Word.WdTabLeader.wdTabLeaderDashes;
+            Word.PageSetup params1 = doc.PageSetup;
+            // The usable text width in points, for example 595 minus 70 minus 70 gives 455. A tab
+            // stop placed there lets a dashed leader fill the line up to the right margin.
+            float w = params1.PageWidth - params1.LeftMargin - params1.RightMargin;
+            doc.Application.Selection.Collapse(ref WdCollapseEnd);
+            // The description either goes on a new paragraph or follows on the same line after a
+            // space.
+            if (EdytorConfiguration.Edytor.DescBelow == true)
+            {
+                if (EdytorConfiguration.Edytor.LinePerson == true)
+                {
+                    doc.Application.Selection.Paragraphs.TabStops.Add(w, ref alignType, ref leadType);
+                    doc.Application.Selection.TypeText(Convert.ToString('\t'));
+                }
+                doc.Application.Selection.InsertParagraphAfter();
+                doc.Application.Selection.Collapse(ref WdCollapseEnd);
+            }
+            else
+            {
+                doc.Application.Selection.InsertAfter(" ");
+                doc.Application.Selection.Collapse(ref WdCollapseEnd);
+            }
+
+            zaz = "Opis";
+            if (EdytorConfiguration.Edytor.SpacjeWZakladkach == true)
+            {
+                zaz = " " + zaz + " ";
+            }
+
+            doc.Application.Selection.InsertAfter(zaz);
+            range2 = doc.Application.Selection.Range;
+            TextRange = range2.Duplicate;
+
+            doc.Application.Selection.Collapse(ref WdCollapseEnd);
+            doc.Application.Selection.TypeText(" ");
+
+            doc.Application.Selection.Collapse(ref WdCollapseEnd);
+            if (EdytorConfiguration.Edytor.LinePerson == true)
+            {
+                doc.Application.Selection.Paragraphs.TabStops.Add(w, ref alignType, ref leadType);
+                doc.Application.Selection.TypeText(Convert.ToString('\t'));
+            }
+        }
+
+        /// <summary>
+        /// True only when all three parts lie within ra. It throws if any of the part ranges is
+        /// null.
+        /// </summary>
+        public bool InRange(Word.Range ra)
+        {
+            if ((ImieRange.InRange(ra)) && (NazwiskoRange.InRange(ra)) && (TextRange.InRange(ra)))
+            {
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Closed-interval overlap: a part that only touches ra at an edge still counts. Null
+        /// ranges throw.
+        /// </summary>
+        public bool PartInRange(Word.Range ra)
+        {
+            if (((ImieRange.End >= ra.Start) && (ImieRange.Start <= ra.End)) ||
+               ((NazwiskoRange.End >= ra.Start) && (NazwiskoRange.Start <= ra.End)) ||
+               ((TextRange.End >= ra.Start) && (TextRange.Start <= ra.End)))
+            {
+                return true;
+            }
+            return false;
+        }
+
+        public static bool IsSameType(string name)
+        {
+            // Only a prefix at position 0 counts. A name that merely contains a prefix further in
+            // does not match.
+            if ((name.IndexOf(imieSName) == 0) || (name.IndexOf(nazwiskoSName) == 0) || (name.IndexOf(textSName) == 0))
+            {
+                return true;
+            }
+            return false;
+        }
+
+        public static ElOsobaPartType GetPartType(string name)
+        {
+            if (name.IndexOf(imieSName) == 0)
+            {
+                return ElOsobaPartType.Imie;
+            }
+            else if (name.IndexOf(nazwiskoSName) == 0)
+            {
+                return ElOsobaPartType.Nazwisko;
+            }
+            else if (name.IndexOf(textSName) == 0)
+            {
+                return ElOsobaPartType.Opis;
+            }
+            return ElOsobaPartType.None;
+        }
+
+        /// <summary>
+        /// Takes the number part of a bookmark name, so "SRN12" gives 12. The prefixes are three
+        /// characters long, like "par".
+        /// </summary>
+        internal static int GetNr(string name)
+        {
+            return Utils.GetNumber(name, 1);
+        }
+
+        private bool selectPersonText(ref string nameText, ref string surnameText, ref string docText)
+        {
+
+            char[] delimiters = " ".ToCharArray();
+
+            if (docText.IndexOf("Pan ") != -1)
+            {
+                docText = docText.Replace("Pan ", "");
+            }
+            if (docText.IndexOf("Pani") != -1)
+            {
+                docText = docText.Replace("Pani", "");
+            }
+            String[] textParts = docText.Split(delimiters);
+
+            if (textParts.Length < 2)
+            {
+                return false;
+            }
+
+            bool status = true;
+            for (int i = 0; i < textParts.GetLength(0); i++)
+            {
+                textParts[i] = textParts[i].Trim();
+                textParts[i] = textParts[i].Replace(",", "");
+                // The first capitalised word is taken as the surname.
+                status = AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i]);
+                if (status == true)
+                {
+                    surnameText = textParts[i];
+                    if (textParts.GetLength(0) > i + 1)
+                    {
+                        if ((textParts[i + 1].Length == 1))
+                        {
+                            Char Sep = Char.Parse(textParts[i + 1]);
+                            // 8211 is the en dash. A standalone dash between two capitalised words
+                            // joins them into one surname with a hyphen.
+                            if (Sep == 8211)
+                            {
+                                if (AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i + 2]))
+                                {
+                                    surnameText = surnameText + '-' + textParts[i + 2];
+                                }
+                            }
+                        }
+                    }
+                    // The first name is taken relative to the surname's position. A surname found
+                    // at index 3 or later leaves the first name unchanged, yet the method still
+                    // returns true.
+                    if (i == 0)
+                    {
+                        nameText = textParts[i + 1];
+                        break;
+                    }
+                    else if (i == 1)
+                    {
+                        nameText = textParts[i - 1];
+                        break;
+                    }
+                    else if (i == 2)
+                    {
+                        nameText = textParts[i - 2] + " " + textParts[i - 1];
+                        break;
+                    }
+                }
+                status = true;
+            }
+            return true;
+        }
+
+        public bool selectPersonTextT(ref string nameText, ref string surnameText, ref string docText)
+        {
+
+            char[] delimiters = " ".ToCharArray();
+
+            if (docText.IndexOf("Pan ") != -1)
+            {
+                docText = docText.Replace("Pan ", "");
+            }
+            if (docText.IndexOf("Pani") != -1)
+            {
+                docText = docText.Replace("Pani", "");
+            }
+            String[] textParts = docText.Split(delimiters);
+
+            if (textParts.Length < 2)
+            {
+                return false;
+            }
+
+            bool status = true;
+            for (int i = 0; i < textParts.GetLength(0); i++)
+            {
+                textParts[i] = textParts[i].Trim();
+                textParts[i] = textParts[i].Replace(",", "");
+                status = AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i]);
+                if (status == true)
+                {
+                    surnameText = textParts[i];
+                    if (textParts.GetLength(0) > i + 1)
+                    {
+                        if ((textParts[i + 1].Length == 1))
+                        {
+                            Char Sep = Char.Parse(textParts[i + 1]);
+                            if (Sep == 8211)
+                            {
+                                if (AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i + 2]))
+                                {
+
+                                    surnameText = surnameText + '-' + textParts[i + 2];
+                                }
+                            }
+                        }
+                    }
+                    if (i == 0)
+                    {
+                        nameText = textParts[i + 1];
+                        break;
+                    }
+                    else if (i == 1)
+                    {
+                        nameText = textParts[i - 1];
+                        break;
+                    }
+                    else if (i == 2)
+                    {
+                        nameText = textParts[i - 2] + " " + textParts[i - 1];
+                        break;
+                    }
+                }
+                status = true;
+            }
+            return true;
+        }
+
+        public bool analyzePersonText(ref string nameText, ref string surnameText, ref string docText)
+        {
+            char[] delimiters = " ".ToCharArray();
+
+            if (docText.IndexOf("Pan ") != -1)
+            {
+                docText = docText.Replace("Pan ", "");
+            }
+            if (docText.IndexOf("Pani") != -1)
+            {
+                docText = docText.Replace("Pani", "");
+            }
+            // This version normalises whitespace before splitting. Otherwise repeated or non-space
+            // whitespace would produce empty or merged parts.
+            docText = docText.Trim();
+            docText = AKT3.Edytor.Tools.EdytorTools.convertWhiteSpace(docText);
+            docText = AKT3.Edytor.Tools.EdytorTools.removeRedundantSpaces(docText);
+
+            String[] textParts = docText.Split(delimiters);
+
+            if (textParts.Length < 2)
+            {
+                return false;
+            }
+
+            bool status = true;
+            for (int i = 0; i < textParts.GetLength(0); i++)
+            {
+                textParts[i] = textParts[i].Trim();
+                textParts[i] = textParts[i].Replace(",", "");
+                status = AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i]);
+                if (status == true)
+                {
+                    surnameText = textParts[i];
+                    if (textParts.GetLength(0) > i + 1)
+                    {
+                        if ((textParts[i + 1].Length == 1))
+                        {
+                            Char Sep = Char.Parse(textParts[i + 1]);
+                            if (Sep == 8211)
+                            {
+                                if (AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i + 2]))
+                                {
+                                    surnameText = surnameText + '-' + textParts[i + 2];
+                                }
+                            }
+                        }
+                    }
+                    if (i == 0)
+                    {
+                        nameText = textParts[i + 1];
+                        break;
+                    }
+                    else if (i == 1)
+                    {
+                        nameText = textParts[i - 1];
+                        break;
+                    }
+                    else if (i == 2)
+                    {
+                        nameText = textParts[i - 2] + " " + textParts[i - 1];
+                        break;
+                    }
+                }
+                status = true;
+            }
+            return true;
+        }
+        #endregion
+        /// <summary>
+        /// Same parsing as analyzePersonText, but the result is written straight into the document
+        /// through the existing ranges. Both ImieRange and NazwiskoRange must be set beforehand.
+        /// </summary>
+        public bool SetImieNazwisko(string text)
+        {
+            string imie = "";
+            string nazwisko = "";
+
+            char[] delimiters = " ".ToCharArray();
+
+            if (text.IndexOf("Pan ") != -1)
+            {
+                text = text.Replace("Pan ", "");
+            }
+            if (text.IndexOf("Pani") != -1)
+            {
+                text = text.Replace("Pani", "");
+            }
+            text = text.Trim();
+            text = AKT3.Edytor.Tools.EdytorTools.convertWhiteSpace(text);
+            text = AKT3.Edytor.Tools.EdytorTools.removeRedundantSpaces(text);
+
+            String[] textParts = text.Split(delimiters);
+
+            if (textParts.Length < 2)
+            {
+                return false;
+            }
+
+
+            bool status = true;
+            for (int i = 0; i < textParts.GetLength(0); i++)
+            {
+                textParts[i] = textParts[i].Trim();
+                textParts[i] = textParts[i].Replace(",", "");
+                status = AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i]);
+                if (status == true)
+                {
+                    nazwisko = textParts[i];
+                    if (textParts.GetLength(0) > i + 1)
+                    {
+                        if ((textParts[i + 1].Length == 1))
+                        {
+                            Char Sep = Char.Parse(textParts[i + 1]);
+                            if (Sep == 8211)
+                            {
+                                if (AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i + 2]))
+                                {
+                                    nazwisko = nazwisko + '-' + textParts[i + 2];
+                                }
+                            }
+                        }
+                    }
+                    if (i == 0)
+                    {
+                        imie = textParts[i + 1];
+                        break;
+                    }
+                    else if (i == 1)
+                    {
+                        imie = textParts[i - 1];
+                        break;
+                    }
+                    else if (i == 2)
+                    {
+                        imie = textParts[i - 2] + " " + textParts[i - 1];
+                        break;
+                    }
+                }
+                status = true;
+            }
+
+            Imie = imie;
+            ImieRange.Text = imie;
+            Nazwisko = nazwisko;
+            NazwiskoRange.Text = nazwisko;
+            return true;
+        }
+    }
+}
