@@ -667,7 +667,7 @@ namespace AKT3.EdytorWord
         /// <summary>
         /// Types text at the cursor, over the selection; line breaks become paragraph marks.
         /// </summary>
-        private void Wpisz(string tekst)
+        internal void Wpisz(string tekst)
         {
             WordApp.Selection.TypeText(tekst.Replace("\r\n", "\r").Replace('\n', '\r'));
         }
@@ -698,7 +698,7 @@ namespace AKT3.EdytorWord
 
         internal static string[] Teksty()
         {
-            string plik = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(DravoliaAddin).Assembly.Location), "Data", "Teksty.txt");
+            string plik = System.IO.Path.Combine(AKT3.Classes.Utils.Katalog, "Data", "Teksty.txt");
             return Array.FindAll(System.IO.File.ReadAllLines(plik), t => t.Trim().Length > 0);
         }
 

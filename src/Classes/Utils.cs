@@ -6,6 +6,15 @@ namespace AKT3.Classes
     public static class Utils
     {
         /// <summary>
+        /// The folder the add-in was installed in; its files lie there even when the host runs a
+        /// shadow copy of it.
+        /// </summary>
+        public static string Katalog
+        {
+            get { return System.IO.Path.GetDirectoryName(new Uri(typeof(Utils).Assembly.CodeBase).LocalPath); }
+        }
+
+        /// <summary>
         /// The n-th whole number written in name, counted from 1: "SRN12" gives 12 for n = 1 and
         /// "opl3_2" gives 2 for n = 2. No such number gives 0.
         /// </summary>

@@ -32,7 +32,7 @@ namespace AKT3.Classes.Configuration
         public string[] PlikiWP = new string[6];
         public string[] EtykietyWP = new string[6];
 
-        public string PomocZdalna = Path.Combine(Path.GetDirectoryName(typeof(EdytorConfiguration).Assembly.Location), "PomocZdalna.exe");
+        public string PomocZdalna = Path.Combine(Utils.Katalog, "PomocZdalna.exe");
 
         public string Licencjobiorca = "";
         public string KluczRejestracyjny = "";
