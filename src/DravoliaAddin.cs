@@ -725,9 +725,12 @@ namespace AKT3.EdytorWord
         #endregion
 
         #region Opłaty
+        /// <summary>
+        /// The kinds a selected amount may become: those NazwaOplaty names.
+        /// </summary>
         private static readonly RodzajOplaty[] rodzajeOplat = {
-            RodzajOplaty.oplata_notarialna, RodzajOplaty.oplata_vat, RodzajOplaty.oplata_sadowa, RodzajOplaty.oplata_skarbowa,
-            RodzajOplaty.oplata_sd, RodzajOplaty.oplata_pcc, RodzajOplaty.oplata_kw, RodzajOplaty.suma };
+            RodzajOplaty.oplata_notarialna, RodzajOplaty.oplata_vat, RodzajOplaty.oplata_sadowa,
+            RodzajOplaty.oplata_sd, RodzajOplaty.oplata_pcc, RodzajOplaty.suma };
 
         private void adxPrzeksztalcOplataRB_OnClick(object sender, IRibbonControl control, bool pressed) { adxPrzeksztalcWOplateCBB_Click(sender); }
 

@@ -238,14 +238,15 @@ namespace Microsoft.Office.Interop.Word
         internal Range(Document d, int s, int e)
         {
             Document = d;
-            start = s;
-            end = Math.Max(s, e);
+            SetRange(s, e);
             d.Track(this);
         }
 
-        public int Start { get => start; set { start = value; if (end < start) end = start; } }
-        public int End { get => end; set { end = value; if (start > end) start = end; } }
-        public void SetRange(int Start, int End) { start = Start; end = Math.Max(Start, End); }
+        /// <summary>Positions past the text's end are taken as its end, as Word takes them.</summary>
+        int Clamp(int p) => Math.Max(0, Math.Min(p, Document.text.Length));
+        public int Start { get => start; set { start = Clamp(value); if (end < start) end = start; } }
+        public int End { get => end; set { end = Clamp(value); if (start > end) start = end; } }
+        public void SetRange(int Start, int End) { start = Clamp(Start); end = Math.Max(start, Clamp(End)); }
 
         public string Text
         {
