@@ -340,7 +340,7 @@ namespace AKT3.EdytorWord.Doc
                 doc.Application.Selection.Collapse(ref WdCollapseEnd);
             }
 
-            zaz = "Opis";
+            zaz = Opis;
             if (EdytorConfiguration.Edytor.SpacjeWZakladkach == true)
             {
                 zaz = " " + zaz + " ";
