@@ -1021,10 +1021,14 @@ namespace AKT3.EdytorWord
         {
             int slot = Slot(sender);
             string tekst = PolaForm.Pytaj("Etykieta", "Etykieta WP" + (slot + 1), SlotyRSB[slot].Caption);
-            if (tekst == null) return;
-            EdytorConfiguration.Edytor.EtykietyWP[slot] = tekst;
+            if (tekst != null) ZmienEtykieteWP(slot, tekst);
+        }
+
+        internal void ZmienEtykieteWP(int slot, string etykieta)
+        {
+            EdytorConfiguration.Edytor.EtykietyWP[slot] = etykieta;
             EdytorConfiguration.Save();
-            UstawEtykieteWP(slot, tekst);
+            UstawEtykieteWP(slot, etykieta);
         }
 
         /// <summary>
@@ -1127,9 +1131,13 @@ namespace AKT3.EdytorWord
         {
             EdytorConfiguration c = EdytorConfiguration.Edytor;
             object[] w = PolaForm.Pokaz("Rejestracja", new Pole("Licencjobiorca", c.Licencjobiorca), new Pole("Klucz rejestracyjny", c.KluczRejestracyjny));
-            if (w == null) return;
-            c.Licencjobiorca = (string)w[0];
-            c.KluczRejestracyjny = (string)w[1];
+            if (w != null) Zarejestruj((string)w[0], (string)w[1]);
+        }
+
+        internal void Zarejestruj(string licencjobiorca, string klucz)
+        {
+            EdytorConfiguration.Edytor.Licencjobiorca = licencjobiorca;
+            EdytorConfiguration.Edytor.KluczRejestracyjny = klucz;
             EdytorConfiguration.Save();
         }
         #endregion

@@ -384,7 +384,8 @@ namespace Microsoft.Office.Interop.Word
         public void Collapse(ref object Direction) => range.Collapse(ref Direction);
         public void InsertAfter(string Text) => range.InsertAfter(Text);
         public void InsertParagraphAfter() => range.InsertParagraphAfter();
-        public void InsertFile(string FileName) => range.InsertFile(FileName);
+        /// <summary>Inserts the file at the cursor and leaves the cursor after it.</summary>
+        public void InsertFile(string FileName) { range.InsertFile(FileName); range.Start = range.End; }
 
         public void Delete(ref object Unit, ref object Count) => range.Delete();
 
