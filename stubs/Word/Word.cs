@@ -171,9 +171,15 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
+        int pruneAt = 64;
+
         internal void Track(Range r)
         {
-            if (live.Count > 64) live.RemoveAll(w => !w.TryGetTarget(out _));
+            if (live.Count >= pruneAt)
+            {
+                live.RemoveAll(w => !w.TryGetTarget(out _));
+                pruneAt = Math.Max(64, live.Count * 2);
+            }
             live.Add(new WeakReference<Range>(r));
         }
 
