@@ -659,7 +659,7 @@ namespace AKT3.EdytorWord
         {
             return "Osoby: " + AKT3doc.Osoby.Count
                 + "\nParagrafy: " + AKT3doc.Paragrafy.Count
-                + "\nOpłaty: " + AKT3doc.Oplaty.Count + ", razem " + ElOplata.PiszKwote(ElOplaty.Suma(AKT3doc.Oplaty))
+                + "\nOpłaty: " + AKT3doc.Oplaty.Count(o => o.Rodzaj != RodzajOplaty.suma) + ", razem " + ElOplata.PiszKwote(ElOplaty.Suma(AKT3doc.Oplaty))
                 + "\nTytuł: " + ((AKT3doc.Tytul == null) ? "brak" : AKT3doc.Tytul.Text)
                 + "\nData: " + ((AKT3doc.Data == null) ? "brak" : AKT3doc.Data.Text);
         }

@@ -102,7 +102,9 @@ namespace AKT3.EdytorWord.Tests
             h.Select(0, 0);
             h.Click("adxWstawOsobeRB");
             h.Click("adxWstawParagrafRB");
-            Assert.Equal("Osoby: 1\nParagrafy: 1\nOpłaty: 0, razem 0,00 zł\nTytuł: AKT NOTARIALNY\nData: brak", h.Addin.Statystyka());
+            h.Click("adxWstawGrupeOplatRB");
+            h.Addin.AKT3doc.Oplaty[0].SetKwota(2460m);
+            Assert.Equal("Osoby: 1\nParagrafy: 1\nOpłaty: 5, razem 2 460,00 zł\nTytuł: AKT NOTARIALNY\nData: brak", h.Addin.Statystyka());
         }
 
         [Fact]
