@@ -665,11 +665,11 @@ namespace AKT3.EdytorWord
         }
 
         /// <summary>
-        /// Types text at the cursor, over the selection; line breaks become paragraph marks.
+        /// Types text at the cursor, over the selection.
         /// </summary>
         internal void Wpisz(string tekst)
         {
-            WordApp.Selection.TypeText(tekst.Replace("\r\n", "\r").Replace('\n', '\r'));
+            WordApp.Selection.TypeText(tekst);
         }
 
         private void adxLiczbaRB_OnClick(object sender, IRibbonControl control, bool pressed) { adxWstawLiczbeCBB_Click(sender); }
@@ -1042,11 +1042,11 @@ namespace AKT3.EdytorWord
         }
 
         /// <summary>
-        /// Text files of the older editor are Windows-1250.
+        /// Text files of the older editor are Windows-1250; their line breaks become paragraph marks.
         /// </summary>
         internal static string CzytajTekst(string plik)
         {
-            return System.IO.File.ReadAllText(plik, System.Text.Encoding.GetEncoding(1250));
+            return System.IO.File.ReadAllText(plik, System.Text.Encoding.GetEncoding(1250)).Replace("\r\n", "\r").Replace('\n', '\r');
         }
 
         private void adxImportRB_OnClick(object sender, IRibbonControl control, bool pressed) { adxImportCBP_Click(sender); }
@@ -1075,7 +1075,7 @@ namespace AKT3.EdytorWord
             foreach (string plik in pliki)
             {
                 Word.Document doc = WordApp.Documents.Add();
-                doc.Content.InsertAfter(CzytajTekst(plik).Replace("\r\n", "\r").Replace('\n', '\r'));
+                doc.Content.InsertAfter(CzytajTekst(plik));
                 doc.SaveAs(System.IO.Path.ChangeExtension(plik, ".doc"));
                 doc.Close();
             }
