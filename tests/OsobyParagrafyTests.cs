@@ -123,6 +123,15 @@ namespace AKT3.EdytorWord.Tests
             Assert.Equal("Anna Maria NOWAK Opis ", h.Text);
             Assert.Equal("Anna Maria", h.Bookmark("NME1"));
             Assert.Equal("NOWAK", h.Bookmark("SRN1"));
+
+            Assert.False(osoba.SetImieNazwisko("anna nowak"));
+            Assert.False(osoba.SetImieNazwisko("Anna Maria Ewa Zofia NOWAK"));
+            Assert.Equal("Anna Maria NOWAK Opis ", h.Text);
+            Assert.True(osoba.SetImieNazwisko("Ewa NOWAK \u2013"));
+            Assert.Equal("Ewa NOWAK Opis ", h.Text);
+            string imie = "", nazwisko = "", tekst = "Ewa NOWAK \u2013";
+            Assert.True(osoba.analyzePersonText(ref imie, ref nazwisko, ref tekst));
+            Assert.Equal("NOWAK", nazwisko);
         }
 
         [Theory]
@@ -138,6 +147,16 @@ namespace AKT3.EdytorWord.Tests
             Assert.Equal(imie, osoba.Imie);
             Assert.Equal(nazwisko, osoba.Nazwisko);
             Assert.Equal(nazwisko, osoba.NazwiskoRange.Text);
+        }
+
+        [Fact]
+        public void CreateRejectsANameWithoutASurname()
+        {
+            Host h = new Host("Jan Kowalski zam. w Krakowie");
+            ElOsoba osoba = new ElOsoba();
+            osoba.Create(h.Doc.Content);
+            Assert.Equal("", osoba.Imie);
+            Assert.Null(osoba.NazwiskoRange);
         }
 
         [Fact]

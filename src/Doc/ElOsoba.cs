@@ -142,9 +142,10 @@ namespace AKT3.EdytorWord.Doc
                 // range.Start further down.
                 if ((nstart > -1) && (nend > -1)) imie = tokenytekstu.Text.Substring(nstart, nend - nstart);
                 if ((istart > -1) && (iend > -1)) nazwisko = tokenytekstu.Text.Substring(istart, iend - istart);
-                // tytul is always empty here, so this test fails exactly when imie is empty. No
-                // first-name span means the selection is rejected and nothing is marked.
-                if (imie.Length + nazwisko.Length <= nazwisko.Length && tytul.Length == 0)
+                // tytul is always empty here, so the first test holds exactly when imie is empty.
+                // No first-name or no surname span means the selection is rejected and nothing is
+                // marked.
+                if ((imie.Length + nazwisko.Length <= nazwisko.Length && tytul.Length == 0) || (nazwisko.Length == 0))
                 {
                     Imie = "";
                     SystemSounds.Question.Play();
@@ -275,9 +276,8 @@ namespace AKT3.EdytorWord.Doc
                 }
                 doc.Application.Selection.InsertAfter(zaz);
 
-                // The surname range is copied from range1 rather than from Selection. It relies on
-                // range1 having grown with the InsertAfter at its position.
-                NazwiskoRange = range1.Duplicate;
+                // The Selection has grown over the inserted surname, so its range is the surname's.
+                NazwiskoRange = doc.Application.Selection.Range.Duplicate;
 
                 // Collapsing first keeps the separator space outside the surname range.
                 doc.Application.Selection.Collapse(ref WdCollapseEnd);
@@ -465,7 +465,7 @@ namespace AKT3.EdytorWord.Doc
                             // joins them into one surname with a hyphen.
                             if (Sep == 8211)
                             {
-                                if (AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i + 2]))
+                                if ((textParts.GetLength(0) > i + 2) && AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i + 2]))
                                 {
                                     surnameText = surnameText + '-' + textParts[i + 2];
                                 }
@@ -532,7 +532,7 @@ namespace AKT3.EdytorWord.Doc
                             Char Sep = Char.Parse(textParts[i + 1]);
                             if (Sep == 8211)
                             {
-                                if (AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i + 2]))
+                                if ((textParts.GetLength(0) > i + 2) && AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i + 2]))
                                 {
 
                                     surnameText = surnameText + '-' + textParts[i + 2];
@@ -602,7 +602,7 @@ namespace AKT3.EdytorWord.Doc
                             Char Sep = Char.Parse(textParts[i + 1]);
                             if (Sep == 8211)
                             {
-                                if (AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i + 2]))
+                                if ((textParts.GetLength(0) > i + 2) && AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i + 2]))
                                 {
                                     surnameText = surnameText + '-' + textParts[i + 2];
                                 }
@@ -677,7 +677,7 @@ namespace AKT3.EdytorWord.Doc
                             Char Sep = Char.Parse(textParts[i + 1]);
                             if (Sep == 8211)
                             {
-                                if (AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i + 2]))
+                                if ((textParts.GetLength(0) > i + 2) && AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i + 2]))
                                 {
                                     nazwisko = nazwisko + '-' + textParts[i + 2];
                                 }
@@ -703,6 +703,10 @@ namespace AKT3.EdytorWord.Doc
                 status = true;
             }
 
+            if ((imie.Length == 0) || (nazwisko.Length == 0))
+            {
+                return false;
+            }
             Imie = imie;
             ImieRange.Text = imie;
             Nazwisko = nazwisko;
