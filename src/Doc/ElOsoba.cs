@@ -435,9 +435,9 @@ namespace AKT3.EdytorWord.Doc
             {
                 docText = docText.Replace("Pan ", "");
             }
-            if (docText.IndexOf("Pani") != -1)
+            if (docText.IndexOf("Pani ") != -1)
             {
-                docText = docText.Replace("Pani", "");
+                docText = docText.Replace("Pani ", "");
             }
             String[] textParts = docText.Split(delimiters);
 
@@ -505,9 +505,9 @@ namespace AKT3.EdytorWord.Doc
             {
                 docText = docText.Replace("Pan ", "");
             }
-            if (docText.IndexOf("Pani") != -1)
+            if (docText.IndexOf("Pani ") != -1)
             {
-                docText = docText.Replace("Pani", "");
+                docText = docText.Replace("Pani ", "");
             }
             String[] textParts = docText.Split(delimiters);
 
@@ -569,9 +569,9 @@ namespace AKT3.EdytorWord.Doc
             {
                 docText = docText.Replace("Pan ", "");
             }
-            if (docText.IndexOf("Pani") != -1)
+            if (docText.IndexOf("Pani ") != -1)
             {
-                docText = docText.Replace("Pani", "");
+                docText = docText.Replace("Pani ", "");
             }
             // This version normalises whitespace before splitting. Otherwise repeated or non-space
             // whitespace would produce empty or merged parts.
@@ -645,9 +645,9 @@ namespace AKT3.EdytorWord.Doc
             {
                 text = text.Replace("Pan ", "");
             }
-            if (text.IndexOf("Pani") != -1)
+            if (text.IndexOf("Pani ") != -1)
             {
-                text = text.Replace("Pani", "");
+                text = text.Replace("Pani ", "");
             }
             text = text.Trim();
             text = AKT3.Edytor.Tools.EdytorTools.convertWhiteSpace(text);
