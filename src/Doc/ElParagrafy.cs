@@ -37,8 +37,6 @@ namespace AKT3.EdytorWord.Doc
         /// </summary>
         public void Create(Word.Range r)
         {
-            string para = "§";
-
             if (r.Start != r.End)
             {
                 Range = r;
@@ -46,7 +44,7 @@ namespace AKT3.EdytorWord.Doc
             }
             else
             {
-                string ParText = para + ". treść ";
+                string ParText = "§. treść ";
 
 
                 if (AKT3.Classes.Configuration.EdytorConfiguration.Edytor.Paraligin == 3) r.ParagraphFormat.Alignment = Word.WdParagraphAlignment.wdAlignParagraphCenter;
@@ -214,21 +212,20 @@ namespace AKT3.EdytorWord.Doc
             }
 
             {
-                // The second pass drops any later paragraph that overlaps an earlier one. WYwR
-                // starts as a copy of this list, and both are shrunk at the same index so their
-                // positions stay aligned.
-                ElParagrafy WYwR = new ElParagrafy();
-                WYwR.AddRange(ToArray());
-                for (int i = 0; i < WYwR.Count - 1; i++)
+                // The second pass drops any later paragraph that overlaps an earlier one. kopia
+                // and this list are shrunk at the same index, so their positions stay aligned.
+                ElParagrafy kopia = new ElParagrafy();
+                kopia.AddRange(ToArray());
+                for (int i = 0; i < kopia.Count - 1; i++)
                 {
-                    ElParagraf ta = WYwR[i];
+                    ElParagraf ta = kopia[i];
 
-                    for (int j = i + 1; j < WYwR.Count; j++)
+                    for (int j = i + 1; j < kopia.Count; j++)
                     {
-                        if (WYwR[j].PartInRange(ta.Range))
+                        if (kopia[j].PartInRange(ta.Range))
                         {
-                            WYwR[j].Usun();
-                            WYwR.RemoveAt(j);
+                            kopia[j].Usun();
+                            kopia.RemoveAt(j);
                             this.RemoveAt(j);
                             j--;
                         }
