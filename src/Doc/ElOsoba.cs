@@ -15,7 +15,7 @@ namespace AKT3.EdytorWord.Doc
     /// </summary>
     public class ElOsoba : Element
     {
-        #region Addys
+        #region Pola
         /// <summary>
         /// Bookmark name prefixes. A full name is the prefix followed by Nr, so "NME3", "SRN3" and
         /// "TXT3" belong to person 3. IsSameType and GetPartType match on these prefixes.
@@ -66,42 +66,41 @@ namespace AKT3.EdytorWord.Doc
                 tokenytekstu.Text = text;
                 tokenytekstu.Tokenize();
 
-                int st_i = 0;
+                int znaczace = 0;
                 string imie = "";
                 string nazwisko = "";
-                string tytul = "";
                 string opis = "";
 
-                int nstart=-1, nend=-1;
-                int istart=-1, iend=-1;
+                int imieStart=-1, imieEnd=-1;
+                int nazwiskoStart=-1, nazwiskoEnd=-1;
 
-                int oststart = -1;
-                int ostend = -1;
+                int opisStart = -1;
+                int opisEnd = -1;
 
                 for (int i = 0; i < tokenytekstu.Count; i++)
                 {
                     // Only the first seven tokens longer than two characters are examined, so the
                     // name must appear near the start of the selection.
-                    if (st_i > 6)
+                    if (znaczace > 6)
                     {
                         break;
                     }
                     // Once two significant tokens have been seen, a comma or a kinship word ends
-                    // the name part. If no apostrophe-form token was found, the last collected
+                    // the name part. If no word in capitals was found, the last collected
                     // token is taken as the second name part and the ones before it as the first.
-                    if (st_i > 1)
+                    if (znaczace > 1)
                     {
                         if ((tokenytekstu[i].Text == ",") || (tokenytekstu[i].Text == "syn") || (tokenytekstu[i].Text == "córka") || (tokenytekstu[i].Text == "z domu"))
                         {
                             // With at most one collected token there is nothing to split, so the
                             // scan simply stops.
-                            if ((istart >= 0) || (tokenynazwy.Count <= 1))
+                            if ((nazwiskoStart >= 0) || (tokenynazwy.Count <= 1))
                             {
                                 break;
                             }
-                            nend = tokenynazwy[tokenynazwy.Count - 2].End;
-                            istart = tokenynazwy[tokenynazwy.Count - 1].Start;
-                            iend = tokenynazwy[tokenynazwy.Count - 1].End;
+                            imieEnd = tokenynazwy[tokenynazwy.Count - 2].End;
+                            nazwiskoStart = tokenynazwy[tokenynazwy.Count - 1].Start;
+                            nazwiskoEnd = tokenynazwy[tokenynazwy.Count - 1].End;
                             break;
                         }
                     }
@@ -117,8 +116,8 @@ namespace AKT3.EdytorWord.Doc
                             // first span at "Jan".
                             if ((tokenytekstu[i].Text != "Pan") && (tokenytekstu[i].Text != "Pani"))
                             {
-                                if (nstart < 0) nstart = tokenytekstu[i].Start;
-                                nend = tokenytekstu[i].End;
+                                if (imieStart < 0) imieStart = tokenytekstu[i].Start;
+                                imieEnd = tokenytekstu[i].End;
 
                                 tokenynazwy.Add(tokenytekstu[i]);
                             }
@@ -126,26 +125,25 @@ namespace AKT3.EdytorWord.Doc
                         else
                             if (tokenytekstu[i].Rodzaj == TERodzajEnum.ZapisApos)
                         {
-                            if (istart < 0) istart = tokenytekstu[i].Start;
-                            iend = tokenytekstu[i].End;
+                            if (nazwiskoStart < 0) nazwiskoStart = tokenytekstu[i].Start;
+                            nazwiskoEnd = tokenytekstu[i].End;
                         }
                         else
                         {
-                            // A token of another kind that comes after an apostrophe-form token
-                            // ends the name part.
-                            if (istart > -1) break;
+                            // A token of another kind that comes after a word in capitals ends
+                            // the name part.
+                            if (nazwiskoStart > -1) break;
                         }
-                        st_i++;
+                        znaczace++;
                     }
                 }
                 // These offsets are relative to the start of the selected text and are added to
                 // range.Start further down.
-                if ((nstart > -1) && (nend > -1)) imie = tokenytekstu.Text.Substring(nstart, nend - nstart);
-                if ((istart > -1) && (iend > -1)) nazwisko = tokenytekstu.Text.Substring(istart, iend - istart);
-                // tytul is always empty here, so the first test holds exactly when imie is empty.
+                if ((imieStart > -1) && (imieEnd > -1)) imie = tokenytekstu.Text.Substring(imieStart, imieEnd - imieStart);
+                if ((nazwiskoStart > -1) && (nazwiskoEnd > -1)) nazwisko = tokenytekstu.Text.Substring(nazwiskoStart, nazwiskoEnd - nazwiskoStart);
                 // No first-name or no surname span means the selection is rejected and nothing is
                 // marked.
-                if ((imie.Length + nazwisko.Length <= nazwisko.Length && tytul.Length == 0) || (nazwisko.Length == 0))
+                if ((imie.Length == 0) || (nazwisko.Length == 0))
                 {
                     Imie = "";
                     SystemSounds.Question.Play();
@@ -153,13 +151,13 @@ namespace AKT3.EdytorWord.Doc
                 }
 
                 // The description starts right after whichever name span ends later.
-                if (nend > iend)
+                if (imieEnd > nazwiskoEnd)
                 {
-                    oststart = nend;
+                    opisStart = imieEnd;
                 }
                 else
                 {
-                    oststart = iend;
+                    opisStart = nazwiskoEnd;
                 }
 
                 // Trailing CR, LF, space and tab tokens are skipped, so the description ends on
@@ -167,25 +165,25 @@ namespace AKT3.EdytorWord.Doc
                 int t = tokenytekstu.Count - 1;
                 while ((tokenytekstu[t].Text.Length < 2) && ((tokenytekstu[t].Text == "\r") || (tokenytekstu[t].Text == "\n") || (tokenytekstu[t].Text == " ") || (tokenytekstu[t].Text == "\t"))) t--;
 
-                ostend = tokenytekstu[t].End;
+                opisEnd = tokenytekstu[t].End;
 
-                opis = tokenytekstu.Text.Substring(oststart, ostend - oststart);
+                opis = tokenytekstu.Text.Substring(opisStart, opisEnd - opisStart);
 
                 Imie = imie;
                 Nazwisko = nazwisko;
                 // Each part gets its own Duplicate. Moving Start and End on the original range
                 // would move the caller's range as well.
                 NazwiskoRange = range.Duplicate;
-                NazwiskoRange.Start = range.Start + istart;
-                NazwiskoRange.End = range.Start + iend;
+                NazwiskoRange.Start = range.Start + nazwiskoStart;
+                NazwiskoRange.End = range.Start + nazwiskoEnd;
 
                 ImieRange = range.Duplicate;
-                ImieRange.Start = range.Start + nstart;
-                ImieRange.End = range.Start + nend;
+                ImieRange.Start = range.Start + imieStart;
+                ImieRange.End = range.Start + imieEnd;
 
                 TextRange = range.Duplicate;
-                TextRange.Start = range.Start + oststart;
-                TextRange.End = range.Start + ostend;
+                TextRange.Start = range.Start + opisStart;
+                TextRange.End = range.Start + opisEnd;
 
                 Opis = opis;
 
@@ -240,10 +238,10 @@ namespace AKT3.EdytorWord.Doc
 
         /// <summary>
         /// Types the placeholder name, surname and description at the selection and records their
-        /// ranges. It works on the application Selection, so range1 is expected to be the current
+        /// ranges. It works on the application Selection, so range is expected to be the current
         /// selection.
         /// </summary>
-        internal void Wstaw(Word.Range range1)
+        internal void Wstaw(Word.Range range)
         {
             Word.Document doc = Element.dokument;
 
@@ -251,14 +249,12 @@ namespace AKT3.EdytorWord.Doc
             // instead of being inserted before it.
             doc.Application.Options.ReplaceSelection = true;
 
-            Word.Range range2;
+            Object koniec = Word.WdCollapseDirection.wdCollapseEnd;
 
-            Object WdCollapseEnd = Microsoft.Office.Interop.Word.WdCollapseDirection.wdCollapseEnd;
-
-            string zaz;
+            string tekst;
             Object missing = System.Type.Missing;
 
-            if (range1.Start != range1.End)
+            if (range.Start != range.End)
             {
                 // Any selected text is deleted before the parts are typed.
                 doc.Application.Selection.Delete(ref missing, ref missing);
@@ -267,61 +263,59 @@ namespace AKT3.EdytorWord.Doc
             // The configuration decides whether the surname comes before the first name.
             if (EdytorConfiguration.Edytor.SurnameBf == true)
             {
-                zaz = Nazwisko;
+                tekst = Nazwisko;
                 if (EdytorConfiguration.Edytor.SpacjeWZakladkach == true)
                 {
                     // The optional padding spaces end up inside the bookmarked range. Readers of a
                     // bookmark therefore Trim its text.
-                    zaz = " " + zaz + " ";
+                    tekst = " " + tekst + " ";
                 }
-                doc.Application.Selection.InsertAfter(zaz);
+                doc.Application.Selection.InsertAfter(tekst);
 
                 // The Selection has grown over the inserted surname, so its range is the surname's.
                 NazwiskoRange = doc.Application.Selection.Range.Duplicate;
 
                 // Collapsing first keeps the separator space outside the surname range.
-                doc.Application.Selection.Collapse(ref WdCollapseEnd);
+                doc.Application.Selection.Collapse(ref koniec);
                 doc.Application.Selection.TypeText(" ");
-                zaz = Imie;
+                tekst = Imie;
                 if (EdytorConfiguration.Edytor.SpacjeWZakladkach == true)
                 {
-                    zaz = " " + zaz + " ";
+                    tekst = " " + tekst + " ";
                 }
-                doc.Application.Selection.InsertAfter(zaz);
-                range2 = doc.Application.Selection.Range;
-                ImieRange = range2.Duplicate;
+                doc.Application.Selection.InsertAfter(tekst);
+                ImieRange = doc.Application.Selection.Range.Duplicate;
 
             }
             else
             {
-                zaz = Imie;
+                tekst = Imie;
                 if (EdytorConfiguration.Edytor.SpacjeWZakladkach == true)
                 {
-                    zaz = " " + zaz + " ";
+                    tekst = " " + tekst + " ";
                 }
-                doc.Application.Selection.InsertAfter(zaz);
+                doc.Application.Selection.InsertAfter(tekst);
 
-                range2 = doc.Application.Selection.Range;
-                ImieRange = range2.Duplicate;
+                ImieRange = doc.Application.Selection.Range.Duplicate;
 
-                doc.Application.Selection.Collapse(ref WdCollapseEnd);
+                doc.Application.Selection.Collapse(ref koniec);
                 doc.Application.Selection.TypeText(" ");
-                zaz = Nazwisko;
+                tekst = Nazwisko;
                 if (EdytorConfiguration.Edytor.SpacjeWZakladkach == true)
                 {
-                    zaz = " " + zaz + " ";
+                    tekst = " " + tekst + " ";
                 }
-                doc.Application.Selection.InsertAfter(zaz);
+                doc.Application.Selection.InsertAfter(tekst);
                 NazwiskoRange = doc.Application.Selection.Range.Duplicate;
             }
 
             Object alignType = Microsoft.Office.Interop.Word.WdTabAlignment.wdAlignTabCenter;
             Object leadType = Microsoft.Office.Interop.Word.WdTabLeader.wdTabLeaderDashes;
-            Word.PageSetup params1 = doc.PageSetup;
+            Word.PageSetup strona = doc.PageSetup;
             // The usable text width in points, for example 595 minus 70 minus 70 gives 455. A tab
             // stop placed there lets a dashed leader fill the line up to the right margin.
-            float w = params1.PageWidth - params1.LeftMargin - params1.RightMargin;
-            doc.Application.Selection.Collapse(ref WdCollapseEnd);
+            float w = strona.PageWidth - strona.LeftMargin - strona.RightMargin;
+            doc.Application.Selection.Collapse(ref koniec);
             // The description either goes on a new paragraph or follows on the same line after a
             // space.
             if (EdytorConfiguration.Edytor.DescBelow == true)
@@ -329,35 +323,34 @@ namespace AKT3.EdytorWord.Doc
                 if (EdytorConfiguration.Edytor.LinePerson == true)
                 {
                     doc.Application.Selection.Paragraphs.TabStops.Add(w, ref alignType, ref leadType);
-                    doc.Application.Selection.TypeText(Convert.ToString('\t'));
+                    doc.Application.Selection.TypeText("\t");
                 }
                 doc.Application.Selection.InsertParagraphAfter();
-                doc.Application.Selection.Collapse(ref WdCollapseEnd);
+                doc.Application.Selection.Collapse(ref koniec);
             }
             else
             {
                 doc.Application.Selection.InsertAfter(" ");
-                doc.Application.Selection.Collapse(ref WdCollapseEnd);
+                doc.Application.Selection.Collapse(ref koniec);
             }
 
-            zaz = Opis;
+            tekst = Opis;
             if (EdytorConfiguration.Edytor.SpacjeWZakladkach == true)
             {
-                zaz = " " + zaz + " ";
+                tekst = " " + tekst + " ";
             }
 
-            doc.Application.Selection.InsertAfter(zaz);
-            range2 = doc.Application.Selection.Range;
-            TextRange = range2.Duplicate;
+            doc.Application.Selection.InsertAfter(tekst);
+            TextRange = doc.Application.Selection.Range.Duplicate;
 
-            doc.Application.Selection.Collapse(ref WdCollapseEnd);
+            doc.Application.Selection.Collapse(ref koniec);
             doc.Application.Selection.TypeText(" ");
 
-            doc.Application.Selection.Collapse(ref WdCollapseEnd);
+            doc.Application.Selection.Collapse(ref koniec);
             if (EdytorConfiguration.Edytor.LinePerson == true)
             {
                 doc.Application.Selection.Paragraphs.TabStops.Add(w, ref alignType, ref leadType);
-                doc.Application.Selection.TypeText(Convert.ToString('\t'));
+                doc.Application.Selection.TypeText("\t");
             }
         }
 
@@ -446,14 +439,12 @@ namespace AKT3.EdytorWord.Doc
                 return false;
             }
 
-            bool status = true;
             for (int i = 0; i < textParts.GetLength(0); i++)
             {
                 textParts[i] = textParts[i].Trim();
                 textParts[i] = textParts[i].Replace(",", "");
                 // The first capitalised word is taken as the surname.
-                status = AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i]);
-                if (status == true)
+                if (AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i]))
                 {
                     surnameText = textParts[i];
                     if (textParts.GetLength(0) > i + 1)
@@ -491,7 +482,6 @@ namespace AKT3.EdytorWord.Doc
                         break;
                     }
                 }
-                status = true;
             }
             return true;
         }
@@ -516,13 +506,11 @@ namespace AKT3.EdytorWord.Doc
                 return false;
             }
 
-            bool status = true;
             for (int i = 0; i < textParts.GetLength(0); i++)
             {
                 textParts[i] = textParts[i].Trim();
                 textParts[i] = textParts[i].Replace(",", "");
-                status = AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i]);
-                if (status == true)
+                if (AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i]))
                 {
                     surnameText = textParts[i];
                     if (textParts.GetLength(0) > i + 1)
@@ -556,7 +544,6 @@ namespace AKT3.EdytorWord.Doc
                         break;
                     }
                 }
-                status = true;
             }
             return true;
         }
@@ -586,13 +573,11 @@ namespace AKT3.EdytorWord.Doc
                 return false;
             }
 
-            bool status = true;
             for (int i = 0; i < textParts.GetLength(0); i++)
             {
                 textParts[i] = textParts[i].Trim();
                 textParts[i] = textParts[i].Replace(",", "");
-                status = AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i]);
-                if (status == true)
+                if (AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i]))
                 {
                     surnameText = textParts[i];
                     if (textParts.GetLength(0) > i + 1)
@@ -625,7 +610,6 @@ namespace AKT3.EdytorWord.Doc
                         break;
                     }
                 }
-                status = true;
             }
             return true;
         }
@@ -661,13 +645,11 @@ namespace AKT3.EdytorWord.Doc
             }
 
 
-            bool status = true;
             for (int i = 0; i < textParts.GetLength(0); i++)
             {
                 textParts[i] = textParts[i].Trim();
                 textParts[i] = textParts[i].Replace(",", "");
-                status = AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i]);
-                if (status == true)
+                if (AKT3.Edytor.Tools.EdytorTools.isCapital(textParts[i]))
                 {
                     nazwisko = textParts[i];
                     if (textParts.GetLength(0) > i + 1)
@@ -700,7 +682,6 @@ namespace AKT3.EdytorWord.Doc
                         break;
                     }
                 }
-                status = true;
             }
 
             if ((imie.Length == 0) || (nazwisko.Length == 0))
